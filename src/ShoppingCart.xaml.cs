@@ -64,6 +64,14 @@ namespace LorvaRia
 
         private void addToCart_Click(object sender, RoutedEventArgs e)
         {
+            Products selectedProduct = productList.SelectedItem as Products;
+
+            if (selectedProduct == null)
+                return;
+
+            // Every row here is already in the cart, so a repeat add raises its count.
+            selectedProduct.Count++;
+            productList.Items.Refresh();
         }
     }
 }
